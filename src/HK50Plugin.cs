@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
@@ -8,8 +9,12 @@ using UnityEngine.SceneManagement;
 
 namespace Meltavan.HK50
 {
+    [BepInPlugin("Meltavan.HK50", "HK50", "1.0.0")]
     public partial class HK50Plugin : BaseUnityPlugin
     { 
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
+
         public HK50Plugin()
         {
         }
